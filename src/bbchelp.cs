@@ -59,13 +59,13 @@ namespace ForumPad
         private void bold_Click(object sender, EventArgs e)
         {
             // AppendText adds after any existing text, so each click stacks another description;
-            // the \r puts the usage example on its own line.
-            main.AppendText("This button will make your text bold: [b][/b] \rUsage: [b]This text will be bold[/b]");
+            // the \n puts the usage example on its own line.
+            main.AppendText("This button will make your text bold: [b][/b] \nUsage: [b]This text will be bold[/b]");
         }
 
         private void italic_Click(object sender, EventArgs e)
         {
-            main.AppendText("This button will make your text italic: [i][/i] \rUsage: [i]This text will be italic[/i]");
+            main.AppendText("This button will make your text italic: [i][/i] \nUsage: [i]This text will be italic[/i]");
         }
 
         protected override void Dispose(bool disposing)
