@@ -59,13 +59,13 @@ namespace ForumPad
         private void bold_Click(object sender, EventArgs e)
         {
             // AppendText adds after any existing text, so each click stacks another description;
-            // the \n puts the usage example on its own line.
-            main.AppendText("This button will make your text bold: [b][/b] \nUsage: [b]This text will be bold[/b]");
+            // each \n ends a line, so the usage example and the next description start on their own.
+            main.AppendText("This button will make your text bold: [b][/b] \nUsage: [b]This text will be bold[/b]\n");
         }
 
         private void italic_Click(object sender, EventArgs e)
         {
-            main.AppendText("This button will make your text italic: [i][/i] \nUsage: [i]This text will be italic[/i]");
+            main.AppendText("This button will make your text italic: [i][/i] \nUsage: [i]This text will be italic[/i]\n");
         }
 
         protected override void Dispose(bool disposing)

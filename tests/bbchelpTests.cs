@@ -49,7 +49,7 @@ namespace ForumPad.Tests
             using (bbchelp form = ShowForm())
             {
                 ((Button)form.Controls["bold"]).PerformClick();
-                Assert.Equal(new[] { "This button will make your text bold: [b][/b] ", "Usage: [b]This text will be bold[/b]" },
+                Assert.Equal(new[] { "This button will make your text bold: [b][/b] ", "Usage: [b]This text will be bold[/b]", "" },
                     ((RichTextBox)form.Controls["main"]).Lines);
             }
         }
@@ -62,8 +62,9 @@ namespace ForumPad.Tests
                 ((Button)form.Controls["bold"]).PerformClick();
                 ((Button)form.Controls["italic"]).PerformClick();
                 Assert.Equal(new[] { "This button will make your text bold: [b][/b] ",
-                    "Usage: [b]This text will be bold[/b]This button will make your text italic: [i][/i] ",
-                    "Usage: [i]This text will be italic[/i]" },
+                    "Usage: [b]This text will be bold[/b]",
+                    "This button will make your text italic: [i][/i] ",
+                    "Usage: [i]This text will be italic[/i]", "" },
                     ((RichTextBox)form.Controls["main"]).Lines);
             }
         }
