@@ -9,7 +9,7 @@ namespace ForumPad
     public class bbchelp : System.Windows.Forms.Form
     {
         private RichTextBox main;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button close;
         private System.Windows.Forms.Button list;
         private System.Windows.Forms.Button spoiler;
         private System.Windows.Forms.Button wiki;
@@ -52,7 +52,7 @@ namespace ForumPad
         /// The form has no border or control box, so this button is the only built-in way to close
         /// it.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void close_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -85,7 +85,7 @@ namespace ForumPad
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(bbchelp));
             this.main = new System.Windows.Forms.RichTextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.close = new System.Windows.Forms.Button();
             this.list = new System.Windows.Forms.Button();
             this.spoiler = new System.Windows.Forms.Button();
             this.wiki = new System.Windows.Forms.Button();
@@ -126,15 +126,15 @@ namespace ForumPad
             this.main.TabIndex = 0;
             this.main.Text = "";
             // 
-            // button1
+            // close
             // 
-            this.button1.Location = new System.Drawing.Point(516, 2);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(28, 23);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "X";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.close.Location = new System.Drawing.Point(516, 2);
+            this.close.Name = "close";
+            this.close.Size = new System.Drawing.Size(28, 23);
+            this.close.TabIndex = 3;
+            this.close.Text = "X";
+            this.close.UseVisualStyleBackColor = true;
+            this.close.Click += new System.EventHandler(this.close_Click);
             // 
             // list
             // 
@@ -436,7 +436,7 @@ namespace ForumPad
             this.Controls.Add(this.underline);
             this.Controls.Add(this.italic);
             this.Controls.Add(this.bold);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.close);
             this.Controls.Add(this.main);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "bbchelp";

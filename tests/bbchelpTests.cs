@@ -74,7 +74,7 @@ namespace ForumPad.Tests
         {
             using (bbchelp form = ShowForm())
             {
-                foreach (Button button in form.Controls.OfType<Button>().Where(b => b.Name != "bold" && b.Name != "italic" && b.Name != "button1"))
+                foreach (Button button in form.Controls.OfType<Button>().Where(b => b.Name != "bold" && b.Name != "italic" && b.Name != "close"))
                 {
                     button.PerformClick();
                 }
@@ -88,7 +88,7 @@ namespace ForumPad.Tests
             bool closed = false;
             RunProgram(form =>
             {
-                ((Button)form.Controls["button1"]).PerformClick();
+                ((Button)form.Controls["close"]).PerformClick();
                 closed = form.IsDisposed;
                 form.Dispose();
             });
