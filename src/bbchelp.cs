@@ -38,7 +38,7 @@ namespace ForumPad
         private System.Windows.Forms.Button underline;
         private System.Windows.Forms.Button italic;
         private System.Windows.Forms.Button bold;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label prompt;
         private System.ComponentModel.IContainer components = null;
 
         public bbchelp()
@@ -114,7 +114,7 @@ namespace ForumPad
             this.underline = new System.Windows.Forms.Button();
             this.italic = new System.Windows.Forms.Button();
             this.bold = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.prompt = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // main
@@ -391,15 +391,15 @@ namespace ForumPad
             this.bold.UseVisualStyleBackColor = true;
             this.bold.Click += new System.EventHandler(this.bold_Click);
             // 
-            // label1
+            // prompt
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(120, 19);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(306, 20);
-            this.label1.TabIndex = 59;
-            this.label1.Text = "Choose a function to find out what it does:";
+            this.prompt.AutoSize = true;
+            this.prompt.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.prompt.Location = new System.Drawing.Point(120, 19);
+            this.prompt.Name = "prompt";
+            this.prompt.Size = new System.Drawing.Size(306, 20);
+            this.prompt.TabIndex = 59;
+            this.prompt.Text = "Choose a function to find out what it does:";
             // 
             // bbchelp
             // 
@@ -407,7 +407,7 @@ namespace ForumPad
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(552, 200);
             this.ControlBox = false;
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.prompt);
             this.Controls.Add(this.list);
             this.Controls.Add(this.spoiler);
             this.Controls.Add(this.wiki);
